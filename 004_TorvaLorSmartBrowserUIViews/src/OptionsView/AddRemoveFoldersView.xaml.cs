@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using TorvaLor.SmartBrowser.UI.ViewModels.OptionsViewModel;
+using TorvaLor.SmartBrowser.UI.Views.OptionsView.UserConfigured;
+
+namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
+{
+    /// <summary>
+    /// Interaction logic for AddRemoveFoldersView.xaml
+    /// </summary>
+    public partial class AddRemoveFoldersView : UserControl
+    {
+        public AddRemoveFoldersView()
+        {
+            // Only builds the XAML content; the folder list has no code-behind behaviour here.
+            this.InitializeComponent();
+        }
+    }
+}
