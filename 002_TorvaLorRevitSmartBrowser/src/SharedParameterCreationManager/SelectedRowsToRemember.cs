@@ -1,5 +1,3 @@
-using TorvaLor.Repository;
-using TorvaLor.Revit.FenbeVik;
 using TorvaLor.Revit.SmartBrowser.Common.Models;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -2,19 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using TorvaLor.BimCore.Global;
 using TorvaLor.SmartBrowser.Common.OptionsViewModels;
-using TorvaLor.SmartBrowser.Common.Services;
-using TorvaLor.SmartBrowser.DAL.CompanyBasedRepository.Data;
-using TorvaLor.SmartBrowser.DAL.CompanyBasedRepository.Services;
-using TorvaLor.SmartBrowser.Models.RepositoryModels;
-using TorvaLor.SmartBrowser.Mui.Mui;
-using TorvaLor.GlobalConstants;
-using TorvaLor.Repository;
-using TorvaLor.SmartBrowser.UI.Helpers;
 using TorvaLor.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using TorvaLor.Wpf.Extensions;
-using TorvaLor.Wpf.Extensions.OfflineUi;
 
 namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using TorvaLor.SmartBrowser.UI.ViewModels.OptionsViewModel;
-using TorvaLor.SmartBrowser.UI.Views.OptionsView.UserConfigured;
 
 namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
 {

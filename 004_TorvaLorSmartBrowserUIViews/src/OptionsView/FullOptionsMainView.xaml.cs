@@ -2,13 +2,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using TorvaLor.BimCore.Global;
 using TorvaLor.SmartBrowser.Common.OptionsViewModels;
 using TorvaLor.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using TorvaLor.SmartBrowser.UI.Views.OptionsView.CompanyLibraryRepository;
-using TorvaLor.SmartBrowser.UI.Views.OptionsView.UserConfigured;
 using TorvaLor.Wpf.Extensions.Base;
-using TorvaLor.Wpf.Extensions.OfflineUi;
 
 namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
 {

@@ -25,7 +25,7 @@ namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
             // Switching to manual sizing after the first layout lets the window keep its size when
             // its content later changes.
             SizeToContent = SizeToContent.Manual;
-            (DataContext as Wpf.Extensions.Base.ViewModelBase)?.ViewLoaded();
+            (DataContext as TorvaLor.Wpf.Extensions.Base.ViewModelBase)?.ViewLoaded();
             // Detached after the first run so ViewLoaded is called only once.
             Loaded -= OptionsMainView_Loaded;
         }
@@ -34,7 +34,7 @@ namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
         {
             // Set before Close so that ShowDialog returns this value to the caller.
             DialogResult = b;
-            if (this.DataContext is Wpf.Extensions.Base.ViewModelBase vm)
+            if (this.DataContext is TorvaLor.Wpf.Extensions.Base.ViewModelBase vm)
             {
                 vm.Close -= CloseView;
             }
@@ -48,7 +48,7 @@ namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
         {
             // Covers closing by other means, so the view model's event no longer references this
             // window.
-            if (this.DataContext is Wpf.Extensions.Base.ViewModelBase vm)
+            if (this.DataContext is TorvaLor.Wpf.Extensions.Base.ViewModelBase vm)
             {
                 vm.Close -= CloseView;
             }

@@ -18,8 +18,8 @@ namespace TorvaLor.CommonControls.LoadFamilies
         /// <summary>
         /// Never starts null. Only assigning a new list notifies; adding items does not.
         /// </summary>
-        private List<MultiSelectItemModel<T>> _items = [];
-        public List<MultiSelectItemModel<T>> Items
+        private List<SelectItemModel<T>> _items = [];
+        public List<SelectItemModel<T>> Items
         {
             get { return _items; }
             set

@@ -1,0 +1,5 @@
+namespace TorvaLor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace TorvaLor.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

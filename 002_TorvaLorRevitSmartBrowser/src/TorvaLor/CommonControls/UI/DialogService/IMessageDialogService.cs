@@ -1,0 +1,6 @@
+namespace TorvaLor.CommonControls.UI.DialogService
+{
+    public interface IMessageDialogService
+    {
+    }
+}

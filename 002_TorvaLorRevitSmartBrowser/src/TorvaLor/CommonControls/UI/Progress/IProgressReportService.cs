@@ -1,0 +1,6 @@
+namespace TorvaLor.CommonControls.UI.Progress
+{
+    public interface IProgressReportService
+    {
+    }
+}

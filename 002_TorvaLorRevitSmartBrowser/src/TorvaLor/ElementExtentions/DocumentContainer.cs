@@ -1,0 +1,6 @@
+namespace TorvaLor.ElementExtentions
+{
+    public class DocumentContainer
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using TorvaLor.Wpf.Extensions.Base;
+
+namespace TorvaLor.SmartBrowser.Common.OptionsViewModels
+{
+    public class FullOptionsMainViewModel : ViewModelBase
+    {
+    }
+}

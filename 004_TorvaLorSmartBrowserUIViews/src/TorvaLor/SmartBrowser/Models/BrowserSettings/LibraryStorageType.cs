@@ -1,0 +1,8 @@
+namespace TorvaLor.SmartBrowser.Models.BrowserSettings
+{
+    public enum LibraryStorageType
+    {
+        Local,
+        Cloud
+    }
+}

@@ -1,0 +1,8 @@
+using TorvaLor.Wpf.Extensions.Base;
+
+namespace TorvaLor.SmartBrowser.UI.ViewModels.OptionsViewModel
+{
+    public class CompanyLibraryRepositoryViewModel : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvaLor.Wpf.Styles
+{
+    public class CommonTheme : IThemeResources
+    {
+    }
+}

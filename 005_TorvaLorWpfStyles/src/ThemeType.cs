@@ -1,0 +1,8 @@
+namespace TorvaLor.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorvaLor.Wpf.Styles
+{
+    /// <summary>
+    /// Constructed by the preloader only so that this assembly gets loaded.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TorvaLor.Revit.ExcelReader.Utils
+{
+    internal interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

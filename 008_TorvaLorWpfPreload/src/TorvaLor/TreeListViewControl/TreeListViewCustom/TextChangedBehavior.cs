@@ -1,0 +1,6 @@
+namespace TorvaLor.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}

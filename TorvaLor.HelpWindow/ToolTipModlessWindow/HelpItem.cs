@@ -1,0 +1,6 @@
+namespace TorvaLor.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

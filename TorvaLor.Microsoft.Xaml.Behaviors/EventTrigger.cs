@@ -1,0 +1,7 @@
+namespace TorvaLor.Microsoft.Xaml.Behaviors
+{
+    public class EventTrigger
+    {
+        public string EventName { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvaLor.Microsoft.Xaml.Behaviors.Media
+{
+    public class PlaySoundAction
+    {
+    }
+}
