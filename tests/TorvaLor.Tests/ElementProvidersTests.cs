@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using TorvaLor.BimCore.Services.ElementProviders;
 using TorvaLor.Common.ValueProviders.Interfaces;
@@ -12,7 +13,7 @@ namespace TorvaLor.Tests
         {
             var symbol = new FamilySymbol(new ElementId(2), "symbol");
             var document = new Document([new Element(new ElementId(1), "wall"), symbol]);
-            IValueProvider<Document, System.Collections.Generic.List<Element>> provider = new ElementsProviderOfType(typeof(FamilySymbol));
+            IValueProvider<Document, List<Element>> provider = new ElementsProviderOfType(typeof(FamilySymbol));
 
             Assert.Equal(new[] { symbol }, provider.Provide(document));
         }
