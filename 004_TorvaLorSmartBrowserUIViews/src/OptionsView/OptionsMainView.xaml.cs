@@ -11,15 +11,14 @@ namespace TorvaLor.SmartBrowser.UI.Views.OptionsView
     {
         public OptionsMainView()
         {
-            // Any exception from loading the XAML ends construction here and is not passed to the
-            // caller.
+            // Any exception from loading the XAML ends construction and is passed on to the caller.
             try
             {
                 InitializeComponent();
             }
             catch (System.Exception)
             {
-                return;
+                throw;
             }
         }
     }
